@@ -114,6 +114,31 @@ namespace BookStore.Controllers
             return list;
         }
 
+        private dlProCatAuth _ProductDetail(int id)
+        {
+            dlProCatAuth detail = new dlProCatAuth();
+            detail = (from pr in db.Books
+                      where pr.BookID == id
+                      join cat in db.Categories on pr.CategoryID equals cat.CategoryID
+                      join auth in db.Authors on pr.AuthorID equals (int?)auth.AuthorID into a
+                      from au in a.DefaultIfEmpty()
+                      select new dlProCatAuth
+                      {
+                          BookID = pr.BookID,
+                          BookName = pr.BookName,
+                          BestSeller = (bool)pr.BestSeller,
+                          NewArrival = (bool)pr.NewArrival,
+                          Description = pr.Description,
+                          Price = (double)pr.Price,
+                          Img = "/img/products/" + pr.Img,
+                          CatId = cat.CategoryID,
+                          CatName = cat.CategoryName,
+                          Authname = au.AuthorName,
+                          AuthDesc = au.AuthDescription
+                      }).FirstOrDefault();
+            return detail;
+        }
+
         //// TRÌNH DIỄN SÁCH
         public ActionResult Index()
         {
