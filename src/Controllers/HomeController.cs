@@ -16,7 +16,7 @@ namespace BookStore.Controllers
         /// action don't carry over to the next.
         /// </summary>
         BigModel model = new BigModel();
-        SessionManagement ss;
+        SessionManagement ss = new SessionManagement();
 
         //// LIỆT KÊ SÁCH THEO CATEGORY
         private List<dlProCatAuth> _ListAllBooks()
@@ -188,11 +188,21 @@ namespace BookStore.Controllers
             return View();
         }
 
+        [HttpPost]
+        public ActionResult Login(string username, string password)
+        {
+            ss.UserLogin = (from u in db.Users
+                            where u.Username == username && u.Password == password
+                            select u).FirstOrDefault();
+            return RedirectToAction("PayMethod");
+        }
+
 
 
         //// ORDER BOOK
         public ActionResult OrderProduct(int id)
         {
+            AddToCart(id);
             return RedirectToAction("Index");
         }
 
@@ -218,7 +228,31 @@ namespace BookStore.Controllers
             {
                 if (ss.ListOrder != null)
                 {
-
+                    // One detail per distinct book; a missing price counts as 0.
+                    var lines = (from id in ss.ListOrder
+                                 group id by id into g
+                                 join pr in db.Books on g.Key equals pr.BookID
+                                 select new
+                                 {
+                                     Detail = new OrderDetail { BookID = g.Key, Quantity = g.Count() },
+                                     Cost = g.Count() * (pr.Price ?? 0)
+                                 }).ToList();
+                    Order order = new Order
+                    {
+                        UserID = ss.UserLogin.UserID,
+                        DateOrder = DateTime.Now,
+                        StatusOrder = 1,
+                        Total = lines.Sum(l => l.Cost)
+                    };
+                    db.Orders.Add(order);
+                    db.SaveChanges();
+                    foreach (var l in lines)
+                    {
+                        l.Detail.OrderID = order.OrderID;
+                        db.OrderDetails.Add(l.Detail);
+                    }
+                    db.SaveChanges();
+                    ss.ListOrder = null;
                 }
                 else
                 {
