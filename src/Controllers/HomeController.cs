@@ -34,10 +34,10 @@ namespace BookStore.Controllers
                     {
                         BookID = pr.BookID,
                         BookName = pr.BookName,
-                        BestSeller = (bool)pr.BestSeller,
-                        NewArrival = (bool)pr.NewArrival,
+                        BestSeller = pr.BestSeller ?? false,
+                        NewArrival = pr.NewArrival ?? false,
                         Description = pr.Description.Substring(0,100),
-                        Price = (double)pr.Price,
+                        Price = pr.Price ?? 0,
                         Img = "/img/products/" + pr.Img
                     }).ToList();
             return list;
@@ -64,10 +64,10 @@ namespace BookStore.Controllers
                     {
                         BookID = pr.BookID,
                         BookName = pr.BookName,
-                        BestSeller = (bool)pr.BestSeller,
-                        NewArrival = (bool)pr.NewArrival,
+                        BestSeller = pr.BestSeller ?? false,
+                        NewArrival = pr.NewArrival ?? false,
                         Description = pr.Description.Substring(0, 100),
-                        Price = (double)pr.Price,
+                        Price = pr.Price ?? 0,
                         Img = "/img/products/" + pr.Img
                     }).ToList();
             return list;
@@ -84,10 +84,10 @@ namespace BookStore.Controllers
                     {
                         BookID = pr.BookID,
                         BookName = pr.BookName,
-                        BestSeller = (bool)pr.BestSeller,
-                        NewArrival = (bool)pr.NewArrival,
+                        BestSeller = pr.BestSeller ?? false,
+                        NewArrival = pr.NewArrival ?? false,
                         Description = pr.Description.Substring(0, 100),
-                        Price = (double)pr.Price,
+                        Price = pr.Price ?? 0,
                         Img = "/img/products/" + pr.Img
                     }).ToList();
             return list;
@@ -105,10 +105,10 @@ namespace BookStore.Controllers
                     {
                         BookID = pr.BookID,
                         BookName = pr.BookName,
-                        BestSeller = (bool)pr.BestSeller,
-                        NewArrival = (bool)pr.NewArrival,
+                        BestSeller = pr.BestSeller ?? false,
+                        NewArrival = pr.NewArrival ?? false,
                         Description = pr.Description.Substring(0, 100),
-                        Price = (double)pr.Price,
+                        Price = pr.Price ?? 0,
                         Img = "/img/products/" + pr.Img
                     }).ToList();
             return list;
@@ -126,10 +126,10 @@ namespace BookStore.Controllers
                       {
                           BookID = pr.BookID,
                           BookName = pr.BookName,
-                          BestSeller = (bool)pr.BestSeller,
-                          NewArrival = (bool)pr.NewArrival,
+                          BestSeller = pr.BestSeller ?? false,
+                          NewArrival = pr.NewArrival ?? false,
                           Description = pr.Description,
-                          Price = (double)pr.Price,
+                          Price = pr.Price ?? 0,
                           Img = "/img/products/" + pr.Img,
                           CatId = cat.CategoryID,
                           CatName = cat.CategoryName,
