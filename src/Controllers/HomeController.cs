@@ -120,7 +120,7 @@ namespace BookStore.Controllers
             detail = (from pr in db.Books
                       where pr.BookID == id
                       join cat in db.Categories on pr.CategoryID equals cat.CategoryID
-                      join auth in db.Authors on pr.AuthorID equals (int?)auth.AuthorID into a
+                      join auth in db.Authors on pr.AuthorID equals auth.AuthorID into a
                       from au in a.DefaultIfEmpty()
                       select new dlProCatAuth
                       {
