@@ -24,7 +24,7 @@ namespace BookStore.Controllers
             List<dlProCatAuth> list = new List<dlProCatAuth>();
             // The unused left join keeps books whose category is missing or inactive, so only the
             // book's own Status filters the list. Substring runs in SQL, so descriptions under 100
-            // characters come back whole, e.g. "/img/products/" + "a.jpg" gives
+            // characters come back whole; Img gets its folder, e.g. "/img/products/" + "a.jpg" gives
             // "/img/products/a.jpg".
             list = (from pr in db.Books
                     where pr.Status == true
